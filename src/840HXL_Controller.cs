@@ -4,12 +4,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using TelvilorForm;
 using System.IO.Ports;
 using EDIDManager;
 using System.Net.Sockets;
 using _840HXL_Controller.Properties;
-using EDIDManager.Artimedia_DTB;
 using KMain;
 
 namespace _840HXL_Controller

@@ -14,7 +14,6 @@ namespace _840HXL_Controller
     using KMain.KControls;
     using KMain.Publish;
     using KUtilities;
-    using KUtilities.Entities;
 
     public partial class FrmMain : KForm
     {
@@ -97,7 +96,6 @@ namespace _840HXL_Controller
         }
 
         #region Fields - Components
-        private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Timer timerOutputStatus = new System.Windows.Forms.Timer();
         private KMain.KControls.KToggle selectedRes = null;
         private KMain.KControls.KToggle selectedPattern = null;
@@ -289,6 +287,95 @@ namespace _840HXL_Controller
             dictControls[INDEX_USERDEFINED_RES + resIndex].createBuffer();
 
             Logger.Log(string.Concat("changeUserResLabelText(...) : Label-", resIndex, " label was set to-", tempUserResName));
+        }
+
+        /// <summary>
+        /// Writes the toggles' texts: a number for the resolutions and patterns, the setting for the output toggles,
+        /// and for the user defined resolutions their number, their label and their resolution.
+        /// </summary>
+        private void InitializeAppearance()
+        {
+            for (int n = 1; n <= 32; n++)
+            {
+                ((KToggle)this.panelPatterns.Controls["kTogPattern" + n]).addLabel(n.ToString(), StringAlignment.Center, StringAlignment.Center, false);
+            }
+
+            for (int n = 1; n <= 24; n++)
+            {
+                KToggle tog = (KToggle)this.panelResolutions.Controls["kTogRes" + n];
+                if (n < 17 || n > 16 + USER_DEFINED_RESOLUTIONS_COUNT)
+                {
+                    tog.addLabel(n.ToString(), StringAlignment.Center, StringAlignment.Center, false);
+                    continue;
+                }
+
+                tog.addLabel(n.ToString(), StringAlignment.Near, StringAlignment.Center, true);
+                tog.addLabel("Label", StringAlignment.Near, StringAlignment.Center, false);
+                tog.getLineText(LABEL_NAME).location = new PointF(28, tog.getLineText(LABEL_NAME).location.Y);
+                tog.addLabel("", StringAlignment.Far, StringAlignment.Center, false);
+            }
+
+            KToggle[] outputToggles = { this.kTogSignalAuto, this.kTogSignalHdmi, this.kTogSignalDvi, this.kTogHdcpYes, this.kTogHdcpNo,
+                this.kTogColorSpaceAuto, this.kTogColorSpaceRgb, this.kTogColorSpaceYuv444, this.kTogColorSpaceYuv422,
+                this.kTogColorDepthAuto, this.kTogColorDepth24Bit, this.kTogColorDepth30Bit, this.kTogColorDepth36Bit,
+                this.kTogAudioSampAuto, this.kTogAudioSamp44Khz, this.kTogAudioSamp48Khz, this.kTogAudioSamp88Khz, this.kTogAudioSamp96Khz,
+                this.kTogAudioSamp176Khz, this.kTogAudioSamp192Khz,
+                this.kTogAudioBitrateAuto, this.kTogAudioBitrate16Bit, this.kTogAudioBitrate20Bit, this.kTogAudioBitrate24Bit };
+            string[] outputTexts = { "Auto", "HDMI", "DVI", "Yes", "No",
+                "Auto", "RGB", "YUV444", "YUV422",
+                "Auto", "24 Bit", "30 Bit", "36 Bit",
+                "Auto", "44 KHz", "48 KHz", "88 KHz", "96 KHz", "176 KHz", "192 KHz",
+                "Auto", "16 Bit", "20 Bit", "24 Bit" };
+            for (int i = 0; i < outputToggles.Length; i++)
+            {
+                outputToggles[i].addLabel(outputTexts[i], StringAlignment.Center, StringAlignment.Center, false);
+            }
+        }
+
+        /// <summary>
+        /// Joins the toggles to their indexes (dictControls) and to the values they send (dictSendParam),
+        /// and the edit buttons to their user defined resolutions (dictConfUserRes).
+        /// </summary>
+        private void InitializeControlsDicts()
+        {
+            for (int n = 1; n <= 32; n++)
+            {
+                KToggle tog = (KToggle)this.panelPatterns.Controls["kTogPattern" + n];
+                byte pattern = byte.Parse((string)tog.Tag);
+                this.dictControls.Add(pattern, tog);
+                this.dictSendParam.Add(tog, pattern);
+            }
+
+            for (int n = 0; n < 24; n++)
+            {
+                KToggle tog = (KToggle)this.panelResolutions.Controls["kTogRes" + (n + 1)];
+                this.dictControls.Add(INDEX_RESOLUTIONS + n, tog);
+                this.dictSendParam.Add(tog, (byte)n);
+            }
+
+            // From INDEX_SIGNAL_MODE to INDEX_FINAL_CONTROL; HDCP No sends decryption (1), Yes encryption (0).
+            KToggle[] outputToggles = { this.kTogSignalAuto, this.kTogSignalHdmi, this.kTogSignalDvi, this.kTogHdcpNo, this.kTogHdcpYes,
+                this.kTogColorSpaceAuto, this.kTogColorSpaceRgb, this.kTogColorSpaceYuv444, this.kTogColorSpaceYuv422,
+                this.kTogAudioSampAuto, this.kTogAudioSamp44Khz, this.kTogAudioSamp48Khz, this.kTogAudioSamp88Khz, this.kTogAudioSamp96Khz,
+                this.kTogAudioSamp176Khz, this.kTogAudioSamp192Khz,
+                this.kTogAudioBitrateAuto, this.kTogAudioBitrate16Bit, this.kTogAudioBitrate20Bit, this.kTogAudioBitrate24Bit };
+            byte[] outputValues = { 0, 1, 2, 1, 0, 0, 1, 2, 3, 0, 1, 2, 3, 4, 5, 6, 0, 16, 20, 24 };
+            for (int i = 0; i < outputToggles.Length; i++)
+            {
+                this.dictControls.Add(INDEX_SIGNAL_MODE + i, outputToggles[i]);
+                this.dictSendParam.Add(outputToggles[i], outputValues[i]);
+            }
+
+            this.dictSendParam.Add(this.kTogColorDepthAuto, 0);
+            this.dictSendParam.Add(this.kTogColorDepth24Bit, 24);
+            this.dictSendParam.Add(this.kTogColorDepth30Bit, 30);
+            this.dictSendParam.Add(this.kTogColorDepth36Bit, 36);
+
+            KButton[] confButtons = { this.kBtnConfRes1, this.kBtnConfRes2, this.kBtnConfRes3, this.kBtnConfRes4, this.kBtnConfRes5, this.kBtnConfRes6, this.kBtnConfRes7 };
+            for (int i = 0; i < USER_DEFINED_RESOLUTIONS_COUNT; i++)
+            {
+                this.dictConfUserRes.Add(confButtons[i], this.dictControls[INDEX_USERDEFINED_RES + i]);
+            }
         }
         #endregion
 
@@ -671,6 +758,46 @@ namespace _840HXL_Controller
             if (this.selectedSignalMode != null) { this.selectedSignalMode.Selected = false; }
             this.selectedSignalMode = tog;
             this.selectedSignalMode.Selected = true;
+        }
+
+        private void changeSelectedHDCP(KMain.KControls.KToggle tog)
+        {
+            if (tog == this.selectedHDCP) return;
+            if (this.selectedHDCP != null) { this.selectedHDCP.Selected = false; }
+            this.selectedHDCP = tog;
+            this.selectedHDCP.Selected = true;
+        }
+
+        private void changeSelectedColorSpace(KMain.KControls.KToggle tog)
+        {
+            if (tog == this.selectedColorSpace) return;
+            if (this.selectedColorSpace != null) { this.selectedColorSpace.Selected = false; }
+            this.selectedColorSpace = tog;
+            this.selectedColorSpace.Selected = true;
+        }
+
+        private void changeSelectedColorDepth(KMain.KControls.KToggle tog)
+        {
+            if (tog == this.selectedColorDepth) return;
+            if (this.selectedColorDepth != null) { this.selectedColorDepth.Selected = false; }
+            this.selectedColorDepth = tog;
+            this.selectedColorDepth.Selected = true;
+        }
+
+        private void changeSelectedAudioSample(KMain.KControls.KToggle tog)
+        {
+            if (tog == this.selectedAudioSample) return;
+            if (this.selectedAudioSample != null) { this.selectedAudioSample.Selected = false; }
+            this.selectedAudioSample = tog;
+            this.selectedAudioSample.Selected = true;
+        }
+
+        private void changeSelectedAudioBitrate(KMain.KControls.KToggle tog)
+        {
+            if (tog == this.selectedAudioBitrate) return;
+            if (this.selectedAudioBitrate != null) { this.selectedAudioBitrate.Selected = false; }
+            this.selectedAudioBitrate = tog;
+            this.selectedAudioBitrate.Selected = true;
         }
         #endregion
 

@@ -2966,6 +2966,7 @@ namespace _840HXL_Controller
             this.btnUpdateTimeout.Size = new System.Drawing.Size(102, 24);
             this.btnUpdateTimeout.TabIndex = 260;
             this.btnUpdateTimeout.TextHorizontalAnlignment = System.Drawing.StringAlignment.Center;
+            this.btnUpdateTimeout.Click += new System.EventHandler(this.btnUpdateTimeout_Click);
             // 
             // kLabel15
             // 
