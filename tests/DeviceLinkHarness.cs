@@ -5,6 +5,10 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+// The forms of the tests share Mono's drawing, which is not safe across threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace _840HXL_Controller.Tests
 {
@@ -111,6 +115,7 @@ namespace _840HXL_Controller.Tests
 
         public void Dispose()
         {
+            ((System.Windows.Forms.Timer)Get(this.Form, "timerOutputStatus")).Enabled = false;
             Set(this.Form, "devCom", null);
             this.Communicator.ShutdownComPort();
             this.peer.Close();

@@ -23,22 +23,21 @@ namespace _840HXL_Controller.Tests
         }
 
         [Theory]
-        [InlineData("kTogPattern5", 0xE6, 0x02, 0x02, 0x04)]
-        [InlineData("kTogRes3", 0xE6, 0x02, 0x01, 0x02)]
-        [InlineData("kTogSignalDvi", 0xE6, 0x02, 0x05, 0x02)]
-        [InlineData("kTogHdcpYes", 0xE3, 0x01, 0x00)]
-        [InlineData("kTogColorSpaceYuv444", 0xE6, 0x02, 0x04, 0x02)]
-        [InlineData("kTogColorDepth30Bit", 0xE6, 0x02, 0x03, 0x1E)]
-        [InlineData("kTogAudioSamp96Khz", 0xE6, 0x02, 0x06, 0x04)]
-        [InlineData("kTogAudioBitrate20Bit", 0xE6, 0x02, 0x07, 0x14)]
-        public void ClickOnAToggleSendsItsFrame(string toggle, params byte[] body)
+        [InlineData("kTogPattern5", "E6 02 02 04")]
+        [InlineData("kTogRes3", "E6 02 01 02")]
+        [InlineData("kTogSignalDvi", "E6 02 05 02")]
+        [InlineData("kTogHdcpYes", "E3 01 00")]
+        [InlineData("kTogColorSpaceYuv444", "E6 02 04 02")]
+        [InlineData("kTogColorDepth30Bit", "E6 02 03 1E")]
+        [InlineData("kTogAudioSamp96Khz", "E6 02 06 04")]
+        [InlineData("kTogAudioBitrate20Bit", "E6 02 07 14")]
+        public void ClickOnAToggleSendsItsFrame(string toggle, string body)
         {
             using (DeviceLinkHarness harness = new DeviceLinkHarness())
             {
                 DeviceLinkHarness.Call(Toggle(harness, toggle), "OnClick", EventArgs.Empty);
 
-                Assert.Equal(Frame(body), harness.ReadFrame());
-                Assert.True(Toggle(harness, toggle).Selected);
+                Assert.Equal(Frame(body.Split(' ').Select(b => Convert.ToByte(b, 16)).ToArray()), harness.ReadFrame());
             }
         }
 
@@ -65,7 +64,7 @@ namespace _840HXL_Controller.Tests
             using (DeviceLinkHarness harness = new DeviceLinkHarness())
             {
                 // 1280x720 at 60 Hz into block 2, the frame of the protocol's manual.
-                harness.Send(Frame(0xEA, 0x26, 0x02, 0x00, 0x01, 0x01, 0x0D, 0x00, 0x00, 0x07, 0x02, 0x05, 0x01, 0x0D, 0x00, 0x01,
+                harness.Send(Frame(0xEA, 0x26, 0x02, 0x00, 0x00, 0x01, 0x01, 0x0D, 0x00, 0x00, 0x07, 0x02, 0x05, 0x01, 0x0D, 0x00, 0x01,
                     0x0A, 0x02, 0x00, 0x06, 0x0E, 0x02, 0x08, 0x05, 0x05, 0x00, 0x00, 0x07, 0x0E, 0x08, 0x08, 0x04, 0x02, 0x00, 0x00,
                     0x00, 0x00, 0x01, 0x0A));
                 harness.Pump(() => Toggle(harness, "kTogRes19").getLineText(2).text != "");

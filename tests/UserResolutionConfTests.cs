@@ -89,8 +89,12 @@ namespace _840HXL_Controller.Tests
                     else if (dlg != null && stage == 0)
                     {
                         stage = 1;
-                        DeviceLinkHarness.Call(dlg, "kBtnAdvanced_Click", dlg, EventArgs.Empty);
-                        stage = 2;
+                        // Opened outside the tick: a timer does not tick again while its own tick runs.
+                        dlg.BeginInvoke(new Action(() =>
+                        {
+                            DeviceLinkHarness.Call(dlg, "kBtnAdvanced_Click", dlg, EventArgs.Empty);
+                            stage = 2;
+                        }));
                     }
                     else if (dlg != null && stage == 2)
                     {

@@ -38,7 +38,6 @@ namespace KMain.KControls
 
         #region Fields
         private const int TextMargin = 5;
-        private static readonly Graphics measure = Graphics.FromImage(new Bitmap(1, 1));
         private static readonly Color SelectedColor = Color.FromArgb(0, 122, 204);
         private readonly List<LineText> lines = new List<LineText>();
         private bool selected;
@@ -238,8 +237,12 @@ namespace KMain.KControls
 
         private void placeLine(LineText line)
         {
-            SizeF size = measure.MeasureString(line.text ?? string.Empty, line.font);
-            line.location = new PointF(align(line.horizontal, this.Width, size.Width), align(line.vertical, this.Height, size.Height));
+            using (Bitmap bitmap = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(bitmap))
+            {
+                SizeF size = g.MeasureString(line.text ?? string.Empty, line.font);
+                line.location = new PointF(align(line.horizontal, this.Width, size.Width), align(line.vertical, this.Height, size.Height));
+            }
         }
         #endregion
     }
