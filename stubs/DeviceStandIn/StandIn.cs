@@ -1,5 +1,5 @@
 // Stands in for the 840HXL HDMI pattern generator (with an attached HDMI monitor): answers its serial protocol
-// (/work/shared/protocol-840hxl.md) over a TCP port on 127.0.0.1; socat can bridge a pseudo-terminal to it.
+// (protocol-840hxl.md in ../shared) over a TCP port on 127.0.0.1; socat can bridge a pseudo-terminal to it.
 using System;
 using System.Collections.Generic;
 using System.IO;
