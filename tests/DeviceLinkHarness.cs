@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -20,12 +22,25 @@ namespace _840HXL_Controller.Tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         private readonly TcpListener listener;
-        private readonly TcpClient peer;
         private readonly List<byte> received = new List<byte>();
+        private TcpClient peer;
 
         public FrmMain Form { get; private set; }
 
         public DeviceCommunicator Communicator { get; private set; }
+
+        /// <summary>
+        /// The test device's "host:port", as a user types it into the ConnectionDlg.
+        /// </summary>
+        public string Address { get; private set; }
+
+        /// <summary>
+        /// Keeps the labels FrmMain saves out of the settings of whoever runs the tests (Mono's data folder).
+        /// </summary>
+        static DeviceLinkHarness()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "840HXL_Controller.Tests." + Guid.NewGuid().ToString("N")));
+        }
 
         public DeviceLinkHarness()
         {
@@ -33,8 +48,8 @@ namespace _840HXL_Controller.Tests
             IntPtr handle = this.Form.Handle;
             this.listener = new TcpListener(IPAddress.Loopback, 0);
             this.listener.Start();
-            int port = ((IPEndPoint)this.listener.LocalEndpoint).Port;
-            this.Communicator = new DeviceCommunicator(DeviceCommunicator.ConnectionTypes.TCP, "127.0.0.1:" + port, this.Form);
+            this.Address = "127.0.0.1:" + ((IPEndPoint)this.listener.LocalEndpoint).Port;
+            this.Communicator = new DeviceCommunicator(DeviceCommunicator.ConnectionTypes.TCP, this.Address, this.Form);
             if (!this.Communicator.InitComPort())
             {
                 throw new InvalidOperationException("The communicator did not connect.");
@@ -43,6 +58,16 @@ namespace _840HXL_Controller.Tests
             Set(this.Form, "devCom", this.Communicator);
             Set(this.Form, "userDefResBytes", new byte[7][]);
             Call(this.Form, "frmControlsEnabled", true);
+        }
+
+        /// <summary>
+        /// Takes the program's next connection to the test device in place of the one before.
+        /// </summary>
+        public void AcceptNext()
+        {
+            this.peer.Close();
+            this.received.Clear();
+            this.peer = this.listener.AcceptTcpClient();
         }
 
         /// <summary>
@@ -98,6 +123,27 @@ namespace _840HXL_Controller.Tests
             }
         }
 
+        /// <summary>
+        /// The open form of type T, null when there is none.
+        /// </summary>
+        public static T OpenForm<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Runs action on every tick of a timer while body runs; the timer answers the modal dialogs.
+        /// </summary>
+        public static void WithTimer(Action tick, Action body)
+        {
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => tick();
+                timer.Start();
+                body();
+            }
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, Members).Invoke(target, args);
@@ -116,6 +162,11 @@ namespace _840HXL_Controller.Tests
         public void Dispose()
         {
             ((System.Windows.Forms.Timer)Get(this.Form, "timerOutputStatus")).Enabled = false;
+            DeviceCommunicator current = (DeviceCommunicator)Get(this.Form, "devCom");
+            if (current != null)
+            {
+                current.ShutdownComPort();
+            }
             Set(this.Form, "devCom", null);
             this.Communicator.ShutdownComPort();
             this.peer.Close();

@@ -18,7 +18,7 @@ namespace _840HXL_Controller.Tests
         /// <summary>
         /// The frame with its checksum put into the last byte, as the device sends it.
         /// </summary>
-        private static byte[] Frame(params byte[] bytes)
+        internal static byte[] Frame(params byte[] bytes)
         {
             byte[] frame = bytes.Concat(new byte[] { 0x00 }).ToArray();
             int sum = frame.Skip(1).Take(frame.Length - 2).Sum(b => b);

@@ -13,32 +13,14 @@ namespace _840HXL_Controller.Tests
     public class UserResolutionConfTests
     {
         // 1280x720 at 60 Hz (the manual's 720p frame).
-        private static readonly byte[] Timing720p = { 0x01, 0x1D, 0x00, 0x72, 0x51, 0xD0, 0x1A, 0x20, 0x6E, 0x28, 0x55, 0x00, 0x7E, 0x88, 0x42, 0x00, 0x00, 0x1A };
-
-        private static T OpenForm<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().FirstOrDefault();
-        }
-
-        /// <summary>
-        /// Runs action on every tick of a timer while body runs; the timer answers the modal dialogs.
-        /// </summary>
-        private static void WithTimer(Action tick, Action body)
-        {
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) => tick();
-                timer.Start();
-                body();
-            }
-        }
+        internal static readonly byte[] Timing720p = { 0x01, 0x1D, 0x00, 0x72, 0x51, 0xD0, 0x1A, 0x20, 0x6E, 0x28, 0x55, 0x00, 0x7E, 0x88, 0x42, 0x00, 0x00, 0x1A };
 
         /// <summary>
         /// Calls FrmMain.showUserResConfDlg while tick answers its dialogs, then stops the polling it starts.
         /// </summary>
         private static void ShowUserResConfDlg(DeviceLinkHarness harness, byte block, byte[] timing, Action tick)
         {
-            WithTimer(tick, () => DeviceLinkHarness.Call(harness.Form, "showUserResConfDlg", block, timing));
+            DeviceLinkHarness.WithTimer(tick, () => DeviceLinkHarness.Call(harness.Form, "showUserResConfDlg", block, timing));
             ((Timer)DeviceLinkHarness.Get(harness.Form, "timerOutputStatus")).Enabled = false;
         }
 
@@ -54,7 +36,7 @@ namespace _840HXL_Controller.Tests
             {
                 ShowUserResConfDlg(harness, 2, (byte[])Timing720p.Clone(), () =>
                 {
-                    FrmUserResolutionConf dlg = OpenForm<FrmUserResolutionConf>();
+                    FrmUserResolutionConf dlg = DeviceLinkHarness.OpenForm<FrmUserResolutionConf>();
                     if (dlg == null) return;
                     ((KEdit)DeviceLinkHarness.Get(dlg, "kEditLabel")).EditText = "My 480p";
                     ((KCombo)DeviceLinkHarness.Get(dlg, "kComboStandardRes")).setText("5");
@@ -77,8 +59,8 @@ namespace _840HXL_Controller.Tests
             {
                 ShowUserResConfDlg(harness, 0, timing, () =>
                 {
-                    FrmUserResolutionConfAdv adv = OpenForm<FrmUserResolutionConfAdv>();
-                    FrmUserResolutionConf dlg = OpenForm<FrmUserResolutionConf>();
+                    FrmUserResolutionConfAdv adv = DeviceLinkHarness.OpenForm<FrmUserResolutionConfAdv>();
+                    FrmUserResolutionConf dlg = DeviceLinkHarness.OpenForm<FrmUserResolutionConf>();
                     if (adv != null)
                     {
                         KEdit horActive = (KEdit)DeviceLinkHarness.Get(adv, "kEditHorActive");
@@ -122,9 +104,9 @@ namespace _840HXL_Controller.Tests
             KEdit horActive = (KEdit)DeviceLinkHarness.Get(adv, "kEditHorActive");
             horActive.EditText = "5000";
 
-            WithTimer(() =>
+            DeviceLinkHarness.WithTimer(() =>
             {
-                ErrorDialog err = OpenForm<ErrorDialog>();
+                ErrorDialog err = DeviceLinkHarness.OpenForm<ErrorDialog>();
                 if (err == null) return;
                 errorShown = true;
                 err.DialogResult = DialogResult.OK;
