@@ -293,7 +293,7 @@ namespace _840HXL_Controller
 
         private void resetToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (devCom != null || waitResponse != CommandType.Unknown)
+            if (devCom != null && waitResponse == CommandType.Unknown)
             {
                 sendCommand(cmdComposer.cmdResetDevice(), CommandType.ResetDevice);
                 waitForEvent(CommandType.ResetDevice);

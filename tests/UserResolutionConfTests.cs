@@ -117,5 +117,40 @@ namespace _840HXL_Controller.Tests
             Assert.Equal(1280f, (float)DeviceLinkHarness.Get(adv, "horActive"));
             adv.Dispose();
         }
+
+        [Fact]
+        public void AdvancedFrequencyFollowsTheActiveAndThePixelClock()
+        {
+            FrmUserResolutionConfAdv adv = new FrmUserResolutionConfAdv("Resolution 17", (byte[])Timing720p.Clone());
+            KEdit horActive = (KEdit)DeviceLinkHarness.Get(adv, "kEditHorActive");
+            KEdit pixelClock = (KEdit)DeviceLinkHarness.Get(adv, "kEditPixelClock");
+            KLabel verFrequency = (KLabel)DeviceLinkHarness.Get(adv, "kEditVerFrequency");
+
+            horActive.EditText = "1920";
+            DeviceLinkHarness.Call(adv, "kEditHorActive_Leave", horActive, EventArgs.Empty);
+            Assert.Equal(43.46, double.Parse(verFrequency.LabelText), 2);
+
+            pixelClock.EditText = "148.5";
+            DeviceLinkHarness.Call(adv, "kEditPixelClock_Leave", pixelClock, EventArgs.Empty);
+            Assert.Equal(86.93, double.Parse(verFrequency.LabelText), 2);
+            adv.Dispose();
+        }
+
+        [Fact]
+        public void AdvancedSyncTypeKeepsTheBitsOfTheOthersOut()
+        {
+            FrmUserResolutionConfAdv adv = new FrmUserResolutionConfAdv("Resolution 17", (byte[])Timing720p.Clone());
+            KCombo digitalSync = (KCombo)DeviceLinkHarness.Get(adv, "kComboDigitalSync");
+            ((KCombo)DeviceLinkHarness.Get(adv, "kComboVerSyncPolar")).setText("+");
+
+            digitalSync.setText("Digital Composite");
+            DeviceLinkHarness.Call(adv, "saveDetailedTimingToBytesArray");
+            Assert.Equal(0x12, adv.getBytes()[17]);
+
+            digitalSync.setText("Analog");
+            DeviceLinkHarness.Call(adv, "saveDetailedTimingToBytesArray");
+            Assert.Equal(0x00, adv.getBytes()[17]);
+            adv.Dispose();
+        }
     }
 }

@@ -129,6 +129,8 @@ namespace _840HXL_Controller
 
             kEditHorTotal.LabelText = horTotal.ToString();
             kEditVerTotal.LabelText = verTotal.ToString();
+            kEditHorFrequency.LabelText = horRefreshRate.ToString();
+            kEditVerFrequency.LabelText = verRefreshRate.ToString();
         }
 
         /// <summary>
@@ -251,13 +253,13 @@ namespace _840HXL_Controller
                 temp |= 0x18;
             }
 
-            if (kComboSerrations.getText() == "Serrations")
+            if (kComboSerrations.getText() == "Serrations" && kComboDigitalSync.getText() != "Digital Separate")
                 temp |= 0x04;
 
-            if (kComboVerSyncPolar.getText() == "+")
+            if (kComboVerSyncPolar.getText() == "+" && kComboDigitalSync.getText() == "Digital Separate")
                 temp |= 0x04;
 
-            if (kComboHorSyncPolar.getText() == "+")
+            if (kComboHorSyncPolar.getText() == "+" && kComboDigitalSync.getText().StartsWith("Digital"))
                 temp |= 0x02;
 
             detailed_timing.SetSyncSignalDefinitions(temp);
@@ -724,6 +726,8 @@ namespace _840HXL_Controller
                 dlg.ShowDialog();
                 kEditPixelClock.EditText = (pixelClock / 1000).ToString();
             }
+
+            fillFreqAndTotal();
         }
 
         /// <summary>
