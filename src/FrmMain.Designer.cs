@@ -594,7 +594,7 @@ namespace _840HXL_Controller
             this.kTogPattern19.SelectedStateIconBitmap = null;
             this.kTogPattern19.ShowImage = false;
             this.kTogPattern19.Size = new System.Drawing.Size(170, 29);
-            this.kTogPattern19.TabIndex = DETAILED_TIMING_BLOCK_SIZE;
+            this.kTogPattern19.TabIndex = 18;
             this.kTogPattern19.Tag = "18";
             this.kTogPattern19.selectedClick += new KMain.KControls.KToggle.selectedClickHandler(this.PatternSelect_OnClick);
             // 
@@ -622,7 +622,7 @@ namespace _840HXL_Controller
             this.kTogPattern17.IconBitmap = null;
             this.kTogPattern17.IconPosition = new System.Drawing.Point(5, 5);
             this.kTogPattern17.Index = 0;
-            this.kTogPattern17.Location = new System.Drawing.Point(189, INDEX_HDCP);
+            this.kTogPattern17.Location = new System.Drawing.Point(189, 59);
             this.kTogPattern17.Name = "kTogPattern17";
             this.kTogPattern17.Selected = false;
             this.kTogPattern17.SelectedStateIconBitmap = null;
@@ -894,7 +894,7 @@ namespace _840HXL_Controller
             this.kTogPattern1.IconBitmap = null;
             this.kTogPattern1.IconPosition = new System.Drawing.Point(5, 5);
             this.kTogPattern1.Index = 0;
-            this.kTogPattern1.Location = new System.Drawing.Point(4, INDEX_HDCP);
+            this.kTogPattern1.Location = new System.Drawing.Point(4, 59);
             this.kTogPattern1.Name = "kTogPattern1";
             this.kTogPattern1.Selected = false;
             this.kTogPattern1.SelectedStateIconBitmap = null;
@@ -1267,7 +1267,7 @@ namespace _840HXL_Controller
             this.kTogRes17.IconBitmap = null;
             this.kTogRes17.IconPosition = new System.Drawing.Point(5, 5);
             this.kTogRes17.Index = 0;
-            this.kTogRes17.Location = new System.Drawing.Point(212, INDEX_HDCP);
+            this.kTogRes17.Location = new System.Drawing.Point(212, 59);
             this.kTogRes17.Name = "kTogRes17";
             this.kTogRes17.Selected = false;
             this.kTogRes17.SelectedStateIconBitmap = null;
@@ -1534,7 +1534,7 @@ namespace _840HXL_Controller
             this.kTogRes1.IconBitmap = null;
             this.kTogRes1.IconPosition = new System.Drawing.Point(5, 5);
             this.kTogRes1.Index = 0;
-            this.kTogRes1.Location = new System.Drawing.Point(5, INDEX_HDCP);
+            this.kTogRes1.Location = new System.Drawing.Point(5, 59);
             this.kTogRes1.Name = "kTogRes1";
             this.kTogRes1.Selected = false;
             this.kTogRes1.SelectedStateIconBitmap = null;
@@ -2170,7 +2170,7 @@ namespace _840HXL_Controller
             this.kLabel18.BackColor = System.Drawing.Color.White;
             this.kLabel18.ForeColor = System.Drawing.Color.Black;
             this.kLabel18.LabelText = "DeepColor:";
-            this.kLabel18.Location = new System.Drawing.Point(5, INDEX_FINAL_CONTROL);
+            this.kLabel18.Location = new System.Drawing.Point(5, 75);
             this.kLabel18.Name = "kLabel18";
             this.kLabel18.Size = new System.Drawing.Size(68, 15);
             this.kLabel18.TabIndex = 254;
@@ -2468,7 +2468,7 @@ namespace _840HXL_Controller
             this.kLblDevDeepColor.BackColor = System.Drawing.Color.White;
             this.kLblDevDeepColor.ForeColor = System.Drawing.Color.DimGray;
             this.kLblDevDeepColor.LabelText = "";
-            this.kLblDevDeepColor.Location = new System.Drawing.Point(79, INDEX_FINAL_CONTROL);
+            this.kLblDevDeepColor.Location = new System.Drawing.Point(79, 75);
             this.kLblDevDeepColor.Name = "kLblDevDeepColor";
             this.kLblDevDeepColor.Size = new System.Drawing.Size(92, 15);
             this.kLblDevDeepColor.TabIndex = 277;
@@ -2742,7 +2742,7 @@ namespace _840HXL_Controller
             this.kLabel57.BackColor = System.Drawing.Color.White;
             this.kLabel57.ForeColor = System.Drawing.Color.Black;
             this.kLabel57.LabelText = "DeepColor:";
-            this.kLabel57.Location = new System.Drawing.Point(6, INDEX_FINAL_CONTROL);
+            this.kLabel57.Location = new System.Drawing.Point(6, 75);
             this.kLabel57.Name = "kLabel57";
             this.kLabel57.Size = new System.Drawing.Size(68, 15);
             this.kLabel57.TabIndex = 254;
