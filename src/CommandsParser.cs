@@ -81,7 +81,7 @@ namespace _840HXL_Controller
             {
                 sum += frame[i];
             }
-            return (byte)sum == 0xEB ? (byte)0x14 : (byte)sum;
+            return (byte)sum == frameStart ? (byte)0x14 : (byte)sum;
         }
 
         private void readFrame(byte[] frame)

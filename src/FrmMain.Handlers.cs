@@ -86,7 +86,7 @@ namespace _840HXL_Controller
 
         private void connect()
         {
-            userDefResBytes = new byte[7][];
+            userDefResBytes = new byte[USER_DEFINED_RESOLUTIONS_COUNT][];
             ConnectionDlg dlg = new ConnectionDlg();
             dlg.ShowDialog(this);
 
@@ -462,7 +462,7 @@ namespace _840HXL_Controller
                 case 30:
                     return validNativeResolutions[30];
                 default:
-                    return 0xFF; // Invalid
+                    return NOTHING; // Invalid
             }
         }
 

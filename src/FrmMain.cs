@@ -21,9 +21,9 @@ namespace _840HXL_Controller
         private bool firstTimeConnOk;
         private bool wasResponse;
 
-        private byte[] noResponseCounters = new byte[14];
-        private byte[][] commandsToBeSend = new byte[14][];
-        private int timeOutValue = 8;
+        private byte[] noResponseCounters = new byte[SIZEOF_COMMANDTYPE_ENUM];
+        private byte[][] commandsToBeSend = new byte[SIZEOF_COMMANDTYPE_ENUM][];
+        private int timeOutValue = TIME_OUT_2SEC;
         private bool wasMinimized = false;
 
         private void initialiseNoResponseCounters()
@@ -44,13 +44,12 @@ namespace _840HXL_Controller
         {
             for (int i = 0; i < noResponseCounters.Length; i++)
             {
-                const int maxCommandResending = 2;
                 if (noResponseCounters[i] > 0)
                 {
-                    if (noResponseCounters[i] > maxCommandResending)
+                    if (noResponseCounters[i] > MAX_RESEND_TIMES)
                     {
                         Logger.Log("checkNoResponesSendAgain() : Tried to resend the command - " + this.getCommandTypeByIndex(i)
-                            + " for " + maxCommandResending + " times already and didn't recieved any response.");
+                            + " for " + MAX_RESEND_TIMES + " times already and didn't recieved any response.");
 
                         return true;
                     }
@@ -256,7 +255,7 @@ namespace _840HXL_Controller
                     return Properties.UserResolutionsSettings.Default.Res7ResNum;
             }
 
-            return 255;
+            return NOTHING;
         }
 
         /// <summary>
@@ -267,12 +266,12 @@ namespace _840HXL_Controller
         private void changeUserResLabelText(string labelText, int resIndex)
         {
             Graphics g = this.CreateGraphics();
-            SizeF resSize = g.MeasureString("9999x9999i 999", dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(2).font);
+            SizeF resSize = g.MeasureString("9999x9999i 999", dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_RES_NAME).font);
             string tempUserResName = labelText;
             while (true)
             {
-                SizeF labelSize = g.MeasureString(tempUserResName, dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(1).font);
-                float labelSpace = dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(1).location.X + labelSize.Width;
+                SizeF labelSize = g.MeasureString(tempUserResName, dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_NAME).font);
+                float labelSpace = dictControls[INDEX_USERDEFINED_RES + resIndex].getLineText(LABEL_NAME).location.X + labelSize.Width;
                 float ButtonSpace = dictControls[INDEX_USERDEFINED_RES + resIndex].Size.Width - resSize.Width;
 
                 if (labelSpace <= ButtonSpace)
@@ -282,7 +281,7 @@ namespace _840HXL_Controller
                 tempUserResName = tempUserResName.Substring(0, tempUserResName.Length - 1);
             }
             if (tempUserResName != labelText) tempUserResName = tempUserResName.Substring(0, tempUserResName.Length - 2) + "...";
-            dictControls[INDEX_USERDEFINED_RES + resIndex].setText(1, tempUserResName);
+            dictControls[INDEX_USERDEFINED_RES + resIndex].setText(LABEL_NAME, tempUserResName);
             toolTip1.SetToolTip(dictControls[INDEX_USERDEFINED_RES + resIndex], labelText);
             dictControls[INDEX_USERDEFINED_RES + resIndex].createBuffer();
 
@@ -597,7 +596,7 @@ namespace _840HXL_Controller
                            new EDIDManager.CEA_Editor.Detailed_Timing(cmdParser.GetCurrentEdidPart().getBytes(), 0);
 
                         int tempDictInd = INDEX_USERDEFINED_RES + cmdParser.GetCurrentEdidPart().Index;
-                        this.dictControls[tempDictInd].setText(2, this.getUserDefinedResolutionName(tempDetTimings));
+                        this.dictControls[tempDictInd].setText(LABEL_RES_NAME, this.getUserDefinedResolutionName(tempDetTimings));
                         this.dictControls[tempDictInd].createBuffer();
                         break;
                     case CommandType.GetMonitorEDID:
