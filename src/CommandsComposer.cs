@@ -10,8 +10,7 @@ namespace _840HXL_Controller
         #region Protocol 2
         public byte[] cmdGetDevAddrSoftVer()
         {
-            byte[] command = new byte[] { 0xEB, 0x00, 0x00, 0x01, 0x00, 0x00 };
-            return command;
+            return new byte[] { 0xEB, 0x00, 0x00, 0x01, 0x00, 0x00 };
         }
 
         public enum EncDec
@@ -173,12 +172,10 @@ namespace _840HXL_Controller
 
         public byte[] cmdSetupDetailedTimingByPredefinedRes(byte blockIndex, bool performImmediately, byte groupNum)
         {
-            byte sendImmediately = Convert.ToByte(performImmediately);
-
             byte[] comm = new byte[8] { 0xEB, deviceAddress, 0xEA, 0x03, 0, 0, 0,0 };
 
             comm[4] = blockIndex;
-            comm[5] = sendImmediately;
+            comm[5] = Convert.ToByte(performImmediately);
             comm[6] = groupNum;
             return comm;
         }

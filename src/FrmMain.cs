@@ -517,7 +517,7 @@ namespace _840HXL_Controller
                     case CommandType.GetOutputStatus:
                         this.kLblOutHDCP.LabelText = cmdParser.GetOutputStatus().txtHDCP();
                         this.kLblOutHDCP.Refresh();
-                        changeSelectedPattern(dictControls[(int)cmdParser.GetOutputStatus().Pattern]);
+                        changeSelectedPattern(dictControls[cmdParser.GetOutputStatus().Pattern]);
                         changeSelectedResolution(dictControls[cmdParser.GetOutputStatus().Resolution + INDEX_RESOLUTIONS]);
                         changeSelectedSignalMode(dictControls[cmdParser.GetOutputStatus().HdmiDvi + INDEX_SIGNAL_MODE]);
                         changeSelectedHDCP(dictControls[cmdParser.GetOutputStatus().FollowencryMonitor + INDEX_HDCP]);
@@ -553,8 +553,7 @@ namespace _840HXL_Controller
 
                     case CommandType.GetDetailedTiming:
                         // Add the resolution to the list of user defined resolutions.
-                        byte tempIndex = cmdParser.GetCurrentEdidPart().Index;
-                        this.userDefResBytes[tempIndex] = cmdParser.GetCurrentEdidPart().getBytes();
+                        this.userDefResBytes[cmdParser.GetCurrentEdidPart().Index] = cmdParser.GetCurrentEdidPart().getBytes();
 
                         if (needCheckValidLabels && isAllUserResFilled() && Properties.UserResolutionsSettings.Default.Res1Edid != "")
                         {

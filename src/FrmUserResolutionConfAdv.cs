@@ -54,24 +54,24 @@ namespace _840HXL_Controller
         /// </summary>
         private void InitializeDicts()
         {
-            dictValuesByControls.Add(kEditDetailedTim0, (byte)0);
-            dictValuesByControls.Add(kEditDetailedTim1, (byte)1);
-            dictValuesByControls.Add(kEditDetailedTim2, (byte)2);
-            dictValuesByControls.Add(kEditDetailedTim3, (byte)3);
-            dictValuesByControls.Add(kEditDetailedTim4, (byte)4);
-            dictValuesByControls.Add(kEditDetailedTim5, (byte)5);
-            dictValuesByControls.Add(kEditDetailedTim6, (byte)6);
-            dictValuesByControls.Add(kEditDetailedTim7, (byte)7);
-            dictValuesByControls.Add(kEditDetailedTim8, (byte)8);
-            dictValuesByControls.Add(kEditDetailedTim9, (byte)9);
-            dictValuesByControls.Add(kEditDetailedTim10, (byte)10);
-            dictValuesByControls.Add(kEditDetailedTim11, (byte)11);
-            dictValuesByControls.Add(kEditDetailedTim12, (byte)12);
-            dictValuesByControls.Add(kEditDetailedTim13, (byte)13);
-            dictValuesByControls.Add(kEditDetailedTim14, (byte)14);
-            dictValuesByControls.Add(kEditDetailedTim15, (byte)15);
-            dictValuesByControls.Add(kEditDetailedTim16, (byte)16);
-            dictValuesByControls.Add(kEditDetailedTim17, (byte)17);
+            dictValuesByControls.Add(kEditDetailedTim0, 0);
+            dictValuesByControls.Add(kEditDetailedTim1, 1);
+            dictValuesByControls.Add(kEditDetailedTim2, 2);
+            dictValuesByControls.Add(kEditDetailedTim3, 3);
+            dictValuesByControls.Add(kEditDetailedTim4, 4);
+            dictValuesByControls.Add(kEditDetailedTim5, 5);
+            dictValuesByControls.Add(kEditDetailedTim6, 6);
+            dictValuesByControls.Add(kEditDetailedTim7, 7);
+            dictValuesByControls.Add(kEditDetailedTim8, 8);
+            dictValuesByControls.Add(kEditDetailedTim9, 9);
+            dictValuesByControls.Add(kEditDetailedTim10, 10);
+            dictValuesByControls.Add(kEditDetailedTim11, 11);
+            dictValuesByControls.Add(kEditDetailedTim12, 12);
+            dictValuesByControls.Add(kEditDetailedTim13, 13);
+            dictValuesByControls.Add(kEditDetailedTim14, 14);
+            dictValuesByControls.Add(kEditDetailedTim15, 15);
+            dictValuesByControls.Add(kEditDetailedTim16, 16);
+            dictValuesByControls.Add(kEditDetailedTim17, 17);
 
             dictControlsByValues.Add(0, kEditDetailedTim0);
             dictControlsByValues.Add(1, kEditDetailedTim1);
