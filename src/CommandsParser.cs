@@ -107,7 +107,7 @@ namespace _840HXL_Controller
                     if (n == 14)
                     {
                         this.currentCommandType = CommandType.GetOutputStatus;
-                        this.outputStatus.FollowencryMonitor = frame[4];
+                        this.outputStatus.FollowEncryption = frame[4];
                         this.outputStatus.Resolution = frame[5];
                         this.outputStatus.Pattern = frame[6];
                         this.outputStatus.DeepColor = frame[7];

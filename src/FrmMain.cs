@@ -520,7 +520,7 @@ namespace _840HXL_Controller
                         changeSelectedPattern(dictControls[cmdParser.GetOutputStatus().Pattern]);
                         changeSelectedResolution(dictControls[cmdParser.GetOutputStatus().Resolution + INDEX_RESOLUTIONS]);
                         changeSelectedSignalMode(dictControls[cmdParser.GetOutputStatus().HdmiDvi + INDEX_SIGNAL_MODE]);
-                        changeSelectedHDCP(dictControls[cmdParser.GetOutputStatus().FollowencryMonitor + INDEX_HDCP]);
+                        changeSelectedHDCP(dictControls[cmdParser.GetOutputStatus().FollowEncryption + INDEX_HDCP]);
                         changeSelectedColorSpace(dictControls[cmdParser.GetOutputStatus().ColorSpace + INDEX_COLOR_SPACE]);
                         changeSelectedAudioSample(dictControls[cmdParser.GetOutputStatus().AudioSample + INDEX_AUDIO_SAMPLE]);
                         changeSelectedAudioBitrate(getAudioBitKTog(cmdParser.GetOutputStatus().AudioBit));

@@ -35,11 +35,11 @@ namespace _840HXL_Controller
         const int valColorSpace_YUV444 = 0x02;
         const int valColorSpace_YUV422 = 0x03;
 
-        private byte followencryMonitor;
-        public byte FollowencryMonitor
+        private byte followEncryption;
+        public byte FollowEncryption
         {
-            get { return followencryMonitor; }
-            set { followencryMonitor = value; }
+            get { return followEncryption; }
+            set { followEncryption = value; }
         }
         private byte resolution;
         public byte Resolution
@@ -86,9 +86,9 @@ namespace _840HXL_Controller
 
         public string txtHDCP()
         {
-            if (followencryMonitor == valEncrypted)
+            if (followEncryption == valEncrypted)
                 return "HDCP";
-            else if (followencryMonitor == valDecrypted)
+            else if (followEncryption == valDecrypted)
                 return " No HDCP";
             else
                 return "ERROR";

@@ -93,7 +93,7 @@ namespace _840HXL_Controller.Tests
             Assert.Equal(CommandType.GetOutputStatus, parser.GetCurrentCommandType());
             Assert.Equal(new byte[] { 1, 3, 5, 0x1E, 2, 1, 2, 0x14 }, new[]
             {
-                parser.GetOutputStatus().FollowencryMonitor, parser.GetOutputStatus().Resolution, parser.GetOutputStatus().Pattern,
+                parser.GetOutputStatus().FollowEncryption, parser.GetOutputStatus().Resolution, parser.GetOutputStatus().Pattern,
                 parser.GetOutputStatus().DeepColor, parser.GetOutputStatus().ColorSpace, parser.GetOutputStatus().HdmiDvi,
                 parser.GetOutputStatus().AudioSample, parser.GetOutputStatus().AudioBit
             });
