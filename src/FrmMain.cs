@@ -284,6 +284,7 @@ namespace _840HXL_Controller
             dictControls[INDEX_USERDEFINED_RES + resIndex].setText(LABEL_NAME, tempUserResName);
             toolTip1.SetToolTip(dictControls[INDEX_USERDEFINED_RES + resIndex], labelText);
             dictControls[INDEX_USERDEFINED_RES + resIndex].createBuffer();
+            g.Dispose();
 
             Logger.Log(string.Concat("changeUserResLabelText(...) : Label-", resIndex, " label was set to-", tempUserResName));
         }

@@ -95,6 +95,7 @@ namespace _840HXL_Controller
                 this.kComboStandardRes.setText("");
                 Logger.Log("kBtnAdvanced_Click(...) : " + this.title + " was set by hand.");
             }
+            dlg.Dispose();
         }
 
         /// <summary>

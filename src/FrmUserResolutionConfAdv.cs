@@ -397,14 +397,16 @@ namespace _840HXL_Controller
         /// </summary>
         private void kTogTabEdid_Click(object sender, EventArgs e)
         {
-            showEdidTab();
+            if (!isEdidTab)
+                showEdidTab();
         }
         /// <summary>
         /// Event for Timing tab selection
         /// </summary>
         private void kTogTabTimming_Click(object sender, EventArgs e)
         {
-            showTimingTab();
+            if (isEdidTab)
+                showTimingTab();
         }
 
         /// <summary>
@@ -438,7 +440,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditHorActive.EditText);
-                if (value > 4095)
+                if ((value < 0) || (value > 4095))
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Active Pixels must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -467,7 +469,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditVerActive.EditText);
-                if (value > 4095)
+                if ((value < 0) || (value > 4095))
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical lines must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -496,7 +498,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditHorBlank.EditText);
-                if (value > 4095)
+                if ((value < 0) || (value > 4095))
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Blanking Pixels must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -524,7 +526,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditVerBlank.EditText);
-                if (value > 4095)
+                if ((value < 0) || (value > 4095))
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Blanked lines must be between 0 to 4095", true);
                     dlg.ShowDialog();
@@ -552,7 +554,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditHorBorder.EditText);
-                if (value > 255)
+                if ((value < 0) || (value > 255))
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Border must be between 0 to 255", true);
                     dlg.ShowDialog();
@@ -580,7 +582,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditVerBorder.EditText);
-                if (value > 255)
+                if ((value < 0) || (value > 255))
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Border must be between 0 to 255", true);
                     dlg.ShowDialog();
@@ -608,7 +610,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditHorPorch.EditText);
-                if (value > 1023)
+                if ((value < 0) || (value > 1023))
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Front Porch must be between 0 to 1023 pixels", true);
                     dlg.ShowDialog();
@@ -634,7 +636,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditVerPorch.EditText);
-                if (value > 63)
+                if ((value < 0) || (value > 63))
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Front Porch must be between 0 to 63 lines", true);
                     dlg.ShowDialog();
@@ -660,7 +662,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditHorSyncWidth.EditText);
-                if (value > 1023)
+                if ((value < 0) || (value > 1023))
                 {
                     ErrorDialog dlg = new ErrorDialog("Horizontal Sync pulse must be between 0 to 1023 pixels", true);
                     dlg.ShowDialog();
@@ -686,7 +688,7 @@ namespace _840HXL_Controller
             try
             {
                 value = Int32.Parse(kEditVerSyncWidth.EditText);
-                if (value > 63)
+                if ((value < 0) || (value > 63))
                 {
                     ErrorDialog dlg = new ErrorDialog("Vertical Sync must be between 0 to 63 lines", true);
                     dlg.ShowDialog();
